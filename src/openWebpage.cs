@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class openWebpage : MonoBehaviour {
+
+	public string iphoneUrl;
+	public string androidUrl;
+}
